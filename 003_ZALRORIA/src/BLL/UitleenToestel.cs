@@ -1,0 +1,139 @@
+namespace ZALRORIA.BLL
+{
+    using System;
+    using System.Data;
+
+    using dal;
+    using BLL;
+
+    public class UitleenToestel
+    {
+        #region Private Members
+
+        private dalmain DAL;
+        private tblUitleen_Arbeidsmiddelen objUitleen;
+        
+        #endregion
+
+        #region Constructors
+
+        public UitleenToestel()
+        {
+            DAL = new dalmain();
+            objUitleen = new tblUitleen_Arbeidsmiddelen();
+        }
+
+        #endregion
+
+        #region Public Members
+
+        public DataTable GetToestel(string tstnummer)
+        {
+            string sql = "SELECT toestelnummer, toestelnaam, fabrikant, typemodel FROM tbltoestellen WHERE toestelnummer = '" + (tstnummer ?? string.Empty).Replace("'", "''") + "'";
+
+            DataTable dt = DAL.getData(sql, "GetToestel");
+
+            return dt;
+        }
+
+        /// <summary>
+        /// Moves an item to a location and returns false if either save fails. Location 1 only
+        /// closes the open loan; a different location closes the old loan and opens a new one.
+        /// </summary>
+        public bool ToestelUitlenen(tblLokaties objLokatie, tblToestellen objToestel)
+        {
+
+            DateTime today = DateTime.Now;
+            // The same time value is reused for the return date, the new loan date and the item
+            // record, so they always match.
+            DateTime strToday = new DateTime(today.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
+            // 1 = magazijn (vrij / beschikbaar)
+            if (objLokatie.LokatieId == 1)
+            {
+                // registreren inname datum en bereken openstaande werkdagen
+                double werkdagen = GetNumberOfWorkDays(objToestel.Uitleendatum, strToday);
+                // The item record is still updated afterwards and marked as lent, even on a return
+                // to location 1.
+                objUitleen.UpdateMutatie(objToestel.Toestelnummer, werkdagen, strToday);
+            }
+            // lokatie ireengevlagd is verschillend van een eventuele lokatie al gemarkeerd als uitmagazijn
+            else if (objToestel.LokatieID != objLokatie.LokatieId)
+            {
+                // registreren inname
+                double werkdagen = GetNumberOfWorkDays(objToestel.Uitleendatum, strToday);
+                objUitleen.UpdateMutatie(objToestel.Toestelnummer, werkdagen, strToday);
+
+                // registreren uitname
+                objUitleen.Uitleen_toestelnummer = objToestel.Toestelnummer;
+                objUitleen.Uitleen_klantnummer = objToestel.Klantnummer;
+                objUitleen.Uitleen_toestelnaam = objToestel.Toestelnaam;
+                objUitleen.Uitleen_typemodel = objToestel.TypeModel;
+                objUitleen.Uitleen_uitleendatum = strToday;
+                objUitleen.Uitleen_lokatie = objLokatie.Lokatie;
+                objUitleen.Uitleen_lokatieid = objLokatie.LokatieId;
+                // objUitleen has autoid 0, so Save inserts. A failure here leaves the earlier
+                // return already written.
+                if (!objUitleen.Save())
+                {
+                    return false;
+                }
+
+            }
+            else
+            {
+                // registreren uitname
+                objUitleen.Uitleen_toestelnummer = objToestel.Toestelnummer;
+                objUitleen.Uitleen_klantnummer = objToestel.Klantnummer;
+                objUitleen.Uitleen_toestelnaam = objToestel.Toestelnaam;
+                objUitleen.Uitleen_typemodel = objToestel.TypeModel;
+                objUitleen.Uitleen_uitleendatum = strToday;
+                objUitleen.Uitleen_lokatie = objLokatie.Lokatie;
+                objUitleen.Uitleen_lokatieid = objLokatie.LokatieId;
+                if (!objUitleen.Save())
+                {
+                   return false;
+                }
+            }
+
+            // toestellen object bijwerken
+            objToestel.LokatieID = objLokatie.LokatieId;
+            objToestel.Uitgeleend = true;
+            objToestel.Uitleendatum = strToday;
+            
+            
+            if (!objToestel.Save())
+            {
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Counts the days Monday to Friday, both ends included. Example: Friday to the next Monday
+        /// gives 2. An end before the start gives 0.
+        /// </summary>
+        public Double GetNumberOfWorkDays(DateTime dtStartDate, DateTime dtEndDate)
+        {
+            short intWk = 0;
+            
+            TimeSpan ts = dtEndDate - dtStartDate;
+            // ts.Days drops the time of day, so a span of 1 day 23 hours still covers two dates.
+            for (int i = 0; i < ts.Days + 1; i++)
+            {
+                DateTime dt = dtStartDate.AddDays(i);
+                if (dt.DayOfWeek != DayOfWeek.Sunday) 
+                {
+                    if (dtStartDate.AddDays(i).DayOfWeek != DayOfWeek.Saturday)
+                    {
+                        intWk = intWk += 1;
+                    }
+                } 
+            }
+            return intWk;
+        }
+
+        
+
+        #endregion
+    }
+}
