@@ -52,8 +52,8 @@ namespace ZALRORIA.BLL
             {
                 // registreren inname datum en bereken openstaande werkdagen
                 double werkdagen = GetNumberOfWorkDays(objToestel.Uitleendatum, strToday);
-                // The item record is still updated afterwards and marked as lent, even on a return
-                // to location 1.
+                // The item record is still updated afterwards; back at location 1 it is no longer
+                // marked as lent.
                 objUitleen.UpdateMutatie(objToestel.Toestelnummer, werkdagen, strToday);
             }
             // lokatie ireengevlagd is verschillend van een eventuele lokatie al gemarkeerd als uitmagazijn
@@ -97,7 +97,7 @@ namespace ZALRORIA.BLL
 
             // toestellen object bijwerken
             objToestel.LokatieID = objLokatie.LokatieId;
-            objToestel.Uitgeleend = true;
+            objToestel.Uitgeleend = objLokatie.LokatieId != 1;
             objToestel.Uitleendatum = strToday;
             
             

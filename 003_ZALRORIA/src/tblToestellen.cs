@@ -1,0 +1,9 @@
+namespace ZALRORIA
+{
+    public class tblToestellen : tblToestellenBase
+    {
+        public tblToestellen()
+        {
+        }
+    }
+}
