@@ -42,6 +42,6 @@ mariadb --socket="$db/socket" -uroot zalroria < 003_ZALRORIA/sql/schema.sql
 export MONO_IOMAP=all
 case "${1:-test}" in
     test) dotnet test Equipment.slnx ;;
-    example) dotnet build -v q example/Example.csproj && LRR13_TAGS=04A1B2C3,04D5E6F7 mono example/bin/Debug/net48/Example.exe ;;
+    example) dotnet build -v q Equipment.slnx && mono example/bin/Debug/net48/Example.exe 04A1B2C3 04D5E6F7 ;;
     *) echo "usage: $0 test|example" >&2; exit 2 ;;
 esac
