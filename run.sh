@@ -28,7 +28,7 @@ if ! mariadb-admin --socket="$db/socket" -uroot ping >/dev/null 2>&1; then
     rm -rf "$db" && mkdir -p "$db"
     mariadb-install-db --no-defaults --user=root --datadir="$db/data" --auth-root-authentication-method=socket >/dev/null
     mariadbd --no-defaults --user=root --datadir="$db/data" --socket="$db/socket" --pid-file="$db/pid" \
-        --bind-address=127.0.0.1 --port=3307 --lower-case-table-names=1 --log-error="$db/error.log" &
+        --bind-address=127.0.0.1 --port=3307 --lower-case-table-names=1 --log-error="$db/error.log" </dev/null >/dev/null 2>&1 &
     for _ in $(seq 60); do
         mariadb-admin --socket="$db/socket" -uroot ping >/dev/null 2>&1 && break
         sleep 1
