@@ -39,7 +39,6 @@ mariadb --socket="$db/socket" -uroot -e "DROP DATABASE IF EXISTS zalroria; CREAT
     GRANT ALL ON zalroria.* TO zalroria@'127.0.0.1';"
 mariadb --socket="$db/socket" -uroot zalroria < 003_ZALRORIA/sql/schema.sql
 
-export MONO_IOMAP=all
 case "${1:-test}" in
     test) dotnet test Equipment.slnx ;;
     example) dotnet build -v q Equipment.slnx && mono example/bin/Debug/net48/Example.exe 04A1B2C3 04D5E6F7 ;;
