@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.IO;
 using System.Xml.Schema;
+using System.Xml.Serialization;
 using Alnovia.Reports.Schema;
 using Xunit;
 
@@ -86,6 +87,36 @@ public class MainReportTests
 
         var type = MainReport.tblKlantenDataTable.GetTypedTableSchema(new XmlSchemaSet());
         Assert.Contains(type.Attributes.Cast<XmlSchemaAttribute>(), a => a.Name == "tableTypeName" && a.FixedValue == "tblKlantenDataTable");
+    }
+
+    [Fact]
+    public void R2_RoundTripsThroughXmlSerializer()
+    {
+        var report = new MainReport();
+        var klant = report.tblKlanten.NewtblKlantenRow();
+        klant.Klantnummer = "K001";
+        report.tblKlanten.AddtblKlantenRow(klant);
+        var toestel = report.tblToestellen.NewtblToestellenRow();
+        toestel.Toestelnummer = "T100";
+        toestel.Klantnummer = "K001";
+        report.tblToestellen.AddtblToestellenRow(toestel);
+        var keuring = report.tblKeuringen.NewtblKeuringenRow();
+        keuring["Keuringsnummer"] = "KR1";
+        keuring.Klantnummer = "K001";
+        keuring.Toestelnummer = "T100";
+        report.tblKeuringen.AddtblKeuringenRow(keuring);
+
+        var serializer = new XmlSerializer(typeof(MainReport));
+        var xml = new StringWriter();
+        serializer.Serialize(xml, report);
+        var read = (MainReport)serializer.Deserialize(new StringReader(xml.ToString()));
+
+        Assert.Equal("K001", read.tblKlanten[0].Klantnummer);
+        Assert.Equal("T100", read.tblToestellen[0].Toestelnummer);
+        Assert.Equal("KR1", read.tblKeuringen[0]["Keuringsnummer"]);
+        Assert.Same(read.tblToestellen[0], read.tblKeuringen[0].tblToestellenRowParent);
+        new XmlSerializer(typeof(MainReport.tblToestellenDataTable));
+        new XmlSerializer(typeof(MainReport.tblKeuringenDataTable));
     }
 
     [Fact]
