@@ -92,20 +92,7 @@ public class MainReportTests
     [Fact]
     public void R2_RoundTripsThroughXmlSerializer()
     {
-        var report = new MainReport();
-        var klant = report.tblKlanten.NewtblKlantenRow();
-        klant.Klantnummer = "K001";
-        report.tblKlanten.AddtblKlantenRow(klant);
-        var toestel = report.tblToestellen.NewtblToestellenRow();
-        toestel.Toestelnummer = "T100";
-        toestel.Klantnummer = "K001";
-        report.tblToestellen.AddtblToestellenRow(toestel);
-        var keuring = report.tblKeuringen.NewtblKeuringenRow();
-        keuring["Keuringsnummer"] = "KR1";
-        keuring.Klantnummer = "K001";
-        keuring.Toestelnummer = "T100";
-        report.tblKeuringen.AddtblKeuringenRow(keuring);
-
+        var report = Fill();
         var serializer = new XmlSerializer(typeof(MainReport));
         var xml = new StringWriter();
         serializer.Serialize(xml, report);
