@@ -87,7 +87,7 @@ public class SylariaReaderTests
         Assert.Equal("STANDIN-000", Text(buffer, SYLARIA_Reader_Dll.RDR_GetDeviceID(hReader, buffer)));
         Assert.Equal(0, SYLARIA_Reader_Dll.RDR_GetStationID(hReader));
         Assert.Equal(0x0100, SYLARIA_Reader_Dll.RDR_GetDLLVersion());
-        Assert.Equal("SYLARIA reader stand-in 1.0", SYLARIA_Reader_Dll.RDR_GetDLLVersionStr(buffer));
+        Assert.Equal("SYLARIA reader stand-in 1.0", Text(buffer, SYLARIA_Reader_Dll.RDR_GetDLLVersionStr(buffer)));
         SYLARIA_Reader_Dll.RDR_StartTimer(hReader);
         Assert.True(SYLARIA_Reader_Dll.RDR_GetTiming(hReader) >= 0);
         SYLARIA_Reader_Dll.RDR_CloseReader(hReader);

@@ -202,11 +202,11 @@ namespace GalvoNo
 
 
         /// <summary>
-        /// The string return is marshalled by the runtime from a native pointer; the caller still
-        /// has to supply the buffer.
+        /// The version text is written into the caller's buffer. The native return value is not
+        /// owned by the caller, so it is kept as nint and never freed by the runtime.
         /// </summary>
         [DllImport("Reader.dll")]
-        public static extern string RDR_GetDLLVersionStr(byte[] buffer);
+        public static extern nint RDR_GetDLLVersionStr(byte[] buffer);
 
 
         [DllImport("Reader.dll")]

@@ -262,7 +262,7 @@ void RDR_SetBroadcast(intptr_t h, byte broadcast) { reader_t *r = reader(h); if 
 byte RDR_GetBroadcast(intptr_t h) { reader_t *r = reader(h); return r ? r->broadcast : 0; }
 int RDR_GetDLLVersion(void) { return 0x0100; }
 /* The marshaller frees a returned string, so it gets its own copy. */
-char *RDR_GetDLLVersionStr(char *buffer) { put(buffer, "SYLARIA reader stand-in 1.0"); return strdup(buffer); }
+intptr_t RDR_GetDLLVersionStr(char *buffer) { return put(buffer, "SYLARIA reader stand-in 1.0"); }
 void RDR_SetDebugOutputState(intptr_t h, byte state) { reader_t *r = reader(h); if (r) r->debug = state; }
 byte RDR_GetDebugOutputState(intptr_t h) { reader_t *r = reader(h); return r ? r->debug : 0; }
 intptr_t RDR_GetDebugOutput(intptr_t h, char *buffer)
