@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using Xunit;
 using ZALRORIA;
@@ -25,8 +26,11 @@ public class ZalroriaTests
     {
         string nummer = Number("Z1");
         SaveNew(nummer, "Ladder");
+        Assert.True(new tblToestellen { Toestelnummer = nummer, Klantnummer = "K2", Toestelnaam = "Boor", IsNew = true }.Save());
 
         var toestel = new tblToestellen();
+        toestel.Load(nummer, "K2");
+        Assert.Equal("Boor", toestel.Toestelnaam);
         toestel.Load(nummer, "K1");
         Assert.True(toestel._ToestelExists);
         Assert.Equal("Ladder", toestel.Toestelnaam);
@@ -62,6 +66,12 @@ public class ZalroriaTests
         foreach (var (toestel, inname) in new[] { (nummer, new DateTime(2026, 12, 1)), (nummer, DateTime.Parse("01/01/1900")), (ander, DateTime.Parse("01/01/1900")) })
             Assert.True(new tblUitleen_Arbeidsmiddelen { Uitleen_toestelnummer = toestel, Uitleen_uitleendatum = start, Uitleen_inneemdatum = inname, Uitleen_lokatie = "Werf", Uitleen_lokatieid = 2 }.Save());
 
+        var nieuw = new tblUitleen_Arbeidsmiddelen { Uitleen_toestelnummer = ander, Uitleen_lokatieid = 3 };
+        Assert.True(nieuw.Save());
+        Assert.Equal(Loans(ander)[1]["Uitleen_autoid"], nieuw.Uitleen_autoid);
+        Assert.True(nieuw.Save());
+        Assert.Equal(2, Loans(ander).Length);
+
         int id = (int)Loans(nummer)[1]["Uitleen_autoid"];
         Assert.True(tblUitleen_Arbeidsmiddelen.Existe(id));
         var lening = new tblUitleen_Arbeidsmiddelen();
@@ -73,12 +83,16 @@ public class ZalroriaTests
         Assert.Equal("Met accu", lening.Uitleen_opmerkingen);
 
         var inneem = new DateTime(2026, 12, 11, 16, 30, 0);
-        lening.UpdateMutatie(nummer, 5, inneem);
+        // A day-first culture with a decimal comma changes neither the date nor the number stored.
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("nl-NL");
+        try { lening.UpdateMutatie(nummer, 4.5, inneem); }
+        finally { CultureInfo.CurrentCulture = culture; }
         DataRow[] loans = Loans(nummer);
         Assert.Equal(new DateTime(2026, 12, 1), loans[0]["Uitleen_inneemdatum"]);
         Assert.True(loans[0].IsNull("Uitleen_aantaldageningebruik"));
         Assert.Equal(inneem, loans[1]["Uitleen_inneemdatum"]);
-        Assert.Equal(5.0, loans[1]["Uitleen_aantaldageningebruik"]);
+        Assert.Equal(4.5, loans[1]["Uitleen_aantaldageningebruik"]);
         Assert.True(Loans(ander)[0].IsNull("Uitleen_inneemdatum"));
     }
 
@@ -112,7 +126,7 @@ public class ZalroriaTests
         loans = Loans(nummer);
         Assert.Equal(2, loans.Length);
         Assert.False(loans[1].IsNull("Uitleen_inneemdatum"));
-        AssertRecord(nummer, 1, false, (DateTime)loans[1]["Uitleen_inneemdatum"]);
+        AssertRecord(nummer, 1, false, DateTime.Parse("01/01/1900"));
     }
 
     static void AssertRecord(string nummer, int lokatie, bool uitgeleend, DateTime datum)
@@ -140,7 +154,7 @@ public class ZalroriaTests
     public void Z5_GetNumberOfWorkDays()
     {
         var uitleen = new UitleenToestel();
-        Assert.Equal(2, uitleen.GetNumberOfWorkDays(new DateTime(2026, 12, 11), new DateTime(2026, 12, 14)));
+        Assert.Equal(2, uitleen.GetNumberOfWorkDays(new DateTime(2026, 12, 11, 15, 0, 0), new DateTime(2026, 12, 14, 9, 0, 0)));
         Assert.Equal(5, uitleen.GetNumberOfWorkDays(new DateTime(2026, 12, 14), new DateTime(2026, 12, 18, 17, 0, 0)));
         Assert.Equal(0, uitleen.GetNumberOfWorkDays(new DateTime(2026, 12, 12), new DateTime(2026, 12, 13)));
         Assert.Equal(0, uitleen.GetNumberOfWorkDays(new DateTime(2026, 12, 18), new DateTime(2026, 12, 14)));

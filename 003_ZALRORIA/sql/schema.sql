@@ -99,9 +99,11 @@ BEGIN
   SELECT * FROM tblToestellen;
 END //
 
-CREATE PROCEDURE daab_GettblToestellen(IN Toestelnummer VARCHAR(255))
+CREATE PROCEDURE daab_GettblToestellen(IN Toestelnummer VARCHAR(255), IN Klantnummer VARCHAR(255))
 BEGIN
-  SELECT * FROM tblToestellen WHERE tblToestellen.Toestelnummer = Toestelnummer;
+  -- Load reads a NULL Klantnummer as empty and sends it back so, hence the match as NULL.
+  SELECT * FROM tblToestellen
+  WHERE tblToestellen.Toestelnummer = Toestelnummer AND tblToestellen.Klantnummer <=> NULLIF(Klantnummer, '');
 END //
 
 CREATE PROCEDURE daab_AddtblToestellen(IN Recordid INT, IN Toestelnummer VARCHAR(255), IN Klantnummer VARCHAR(255), IN Toestelnaam VARCHAR(255), IN Fabrikant VARCHAR(255), IN TypeModel VARCHAR(255), IN Serienummer VARCHAR(255), IN BeschKlasse VARCHAR(255), IN Spanning VARCHAR(255), IN Stroom VARCHAR(255), IN Vermogen VARCHAR(255), IN Bouwjaar VARCHAR(255), IN Keuringsdatum DATETIME, IN VolgendeKeuringsdatum DATETIME, IN Gebruiker VARCHAR(255), IN Gsm VARCHAR(255), IN Autonummer VARCHAR(255), IN Opmerkingen VARCHAR(255), IN KfMnd BOOLEAN, IN Kfkwrt BOOLEAN, IN Kfjr BOOLEAN, IN KlantRefId VARCHAR(255), IN LokatieID INT, IN Uitleendatum DATETIME, IN Gereserveerd BOOLEAN, IN Uitgeleend BOOLEAN, IN Locatie VARCHAR(255), IN Aanschafprijs DECIMAL(19,4), IN Afschrijvingsjaar VARCHAR(255), IN ToestelGroupID INT, IN FabrikantID INT, IN MateriaalSoortID INT, IN ToestelTypeId INT, IN AantalTreden VARCHAR(255), IN AantalTrapDelen VARCHAR(255), IN TypeKeuringID INT, IN MateriaalSoort VARCHAR(255), IN KeuringsTermijn VARCHAR(255), IN Steigeronderdeel VARCHAR(255), IN Steigeronderdeelid INT, IN Steigersessieid INT, IN Steigerkeuring BOOLEAN, IN Produktiedatum VARCHAR(255), IN Foto_lokatie VARCHAR(255), IN Inleverdatum DATETIME, IN Uitleen_autoid INT, IN Huurtariefperdag DECIMAL(19,4))
@@ -183,10 +185,11 @@ BEGIN
   SELECT * FROM tblUitleen_Arbeidsmiddelen WHERE tblUitleen_Arbeidsmiddelen.Uitleen_autoid = Uitleen_autoid;
 END //
 
-CREATE PROCEDURE daab_AddtblUitleen_Arbeidsmiddelen(IN Uitleen_toestelnummer VARCHAR(255), IN Uitleen_klantnummer VARCHAR(255), IN Uitleen_toestelnaam VARCHAR(255), IN Uitleen_typemodel VARCHAR(255), IN Uitleen_uitleendatum DATETIME, IN Uitleen_inneemdatum DATETIME, IN Uitleen_lokatie VARCHAR(255), IN Uitleen_aantaldageningebruik DOUBLE, IN Uitleen_opmerkingen VARCHAR(255), IN Uitleen_inleverdatum DATETIME, IN Uitleen_lokatieid INT)
+CREATE PROCEDURE daab_AddtblUitleen_Arbeidsmiddelen(OUT Uitleen_autoid INT, IN Uitleen_toestelnummer VARCHAR(255), IN Uitleen_klantnummer VARCHAR(255), IN Uitleen_toestelnaam VARCHAR(255), IN Uitleen_typemodel VARCHAR(255), IN Uitleen_uitleendatum DATETIME, IN Uitleen_inneemdatum DATETIME, IN Uitleen_lokatie VARCHAR(255), IN Uitleen_aantaldageningebruik DOUBLE, IN Uitleen_opmerkingen VARCHAR(255), IN Uitleen_inleverdatum DATETIME, IN Uitleen_lokatieid INT)
 BEGIN
   INSERT INTO tblUitleen_Arbeidsmiddelen (Uitleen_toestelnummer, Uitleen_klantnummer, Uitleen_toestelnaam, Uitleen_typemodel, Uitleen_uitleendatum, Uitleen_inneemdatum, Uitleen_lokatie, Uitleen_aantaldageningebruik, Uitleen_opmerkingen, Uitleen_inleverdatum, Uitleen_lokatieid)
   VALUES (Uitleen_toestelnummer, Uitleen_klantnummer, Uitleen_toestelnaam, Uitleen_typemodel, Uitleen_uitleendatum, Uitleen_inneemdatum, Uitleen_lokatie, Uitleen_aantaldageningebruik, Uitleen_opmerkingen, Uitleen_inleverdatum, Uitleen_lokatieid);
+  SET Uitleen_autoid = LAST_INSERT_ID();
 END //
 
 CREATE PROCEDURE daab_UpdatetblUitleen_Arbeidsmiddelen(IN Uitleen_autoid INT, IN Uitleen_toestelnummer VARCHAR(255), IN Uitleen_klantnummer VARCHAR(255), IN Uitleen_toestelnaam VARCHAR(255), IN Uitleen_typemodel VARCHAR(255), IN Uitleen_uitleendatum DATETIME, IN Uitleen_inneemdatum DATETIME, IN Uitleen_lokatie VARCHAR(255), IN Uitleen_aantaldageningebruik DOUBLE, IN Uitleen_opmerkingen VARCHAR(255), IN Uitleen_inleverdatum DATETIME, IN Uitleen_lokatieid INT)

@@ -725,9 +725,9 @@ namespace ZALRORIA
 	
 			DbCommand dbCommand = database.GetStoredProcCommand(sqlCommand);
 
-			// Only @Toestelnummer is sent to the procedure; the Klantnummer argument is not added
-			// as a parameter.
+			// Both key columns are sent, so the record of the given customer is read.
 			database.AddInParameter(dbCommand, "@Toestelnummer", DbType.String, Toestelnummer);
+			database.AddInParameter(dbCommand, "@Klantnummer", DbType.String, Klantnummer);
 			
 			return database.ExecuteDataSet(dbCommand);
 		}

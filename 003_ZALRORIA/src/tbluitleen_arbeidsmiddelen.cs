@@ -2,6 +2,7 @@ namespace ZALRORIA
 {
     using System;
     using System.Data.Common;
+    using System.Globalization;
     using System.Xml.Serialization;
     using Microsoft.Practices.EnterpriseLibrary.Data;
 
@@ -14,7 +15,7 @@ namespace ZALRORIA
 
         /// <summary>
         /// Closes the open loan of an item: only rows for this item number with no return date yet
-        /// are updated. Errors are swallowed, so a failed update passes silently.
+        /// are updated. A failed update throws to the caller.
         /// </summary>
         public void UpdateMutatie(string Toestelnummer, double werkdagen, DateTime dt)
         {
@@ -22,22 +23,17 @@ namespace ZALRORIA
             string sql = "UPDATE tblUitleen_Arbeidsmiddelen ";
 
 
-            // The date goes in as text between # marks and depends on the current culture's
-            // DateTime format.
-            sql += " SET uitleen_inneemdatum = #" + dt + "#";
-           sql += " , uitleen_aantaldageningebruik = " + werkdagen + " ";
+            // The date goes in as year-month-day text between # marks and the number with a
+            // decimal point, whatever the current culture.
+            sql += " SET uitleen_inneemdatum = #" + dt.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "#";
+           sql += " , uitleen_aantaldageningebruik = " + werkdagen.ToString(CultureInfo.InvariantCulture) + " ";
            sql += " WHERE ";
            sql += " uitleen_toestelnummer = '" + (Toestelnummer ?? string.Empty).Replace("'", "''") + "' ";
            sql += "AND uitleen_inneemdatum is null";
 
             DbCommand dbCommand = db.GetSqlStringCommand(sql);
 
-            try
-            {
-                db.ExecuteNonQuery(dbCommand);
-            }
-            catch
-            { }
+            db.ExecuteNonQuery(dbCommand);
         }
         #endregion
     }

@@ -423,6 +423,7 @@ namespace ZALRORIA
             string sSql = "daab_AddtblUitleen_Arbeidsmiddelen";
             DbCommand dbCommand = db.GetStoredProcCommand(sSql);
 
+            db.AddOutParameter(dbCommand, "@Uitleen_autoid", DbType.Int32, 4);
                           
             db.AddInParameter(dbCommand, "@Uitleen_toestelnummer", DbType.String, SetNullValue(_Uitleen_toestelnummer == String.Empty, _Uitleen_toestelnummer));
             db.AddInParameter(dbCommand, "@Uitleen_klantnummer", DbType.String, SetNullValue(_Uitleen_klantnummer == String.Empty, _Uitleen_klantnummer));
@@ -437,6 +438,7 @@ namespace ZALRORIA
             db.AddInParameter(dbCommand, "@Uitleen_lokatieid", DbType.Int32, SetNullValue(_Uitleen_lokatieid == 0, _Uitleen_lokatieid));
 
             db.ExecuteNonQuery(dbCommand);
+            _Uitleen_autoid = (int)db.GetParameterValue(dbCommand, "@Uitleen_autoid");
             
             return true;
         }

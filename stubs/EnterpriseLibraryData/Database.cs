@@ -27,7 +27,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
     public class Database
     {
-        // An Access date literal such as #14-12-2026 10:30:00#, written in the current culture.
+        // An Access date literal such as #2026-12-14 10:30:00#; like Access, it is read month first
+        // whatever the current culture.
         private static readonly Regex AccessDate = new Regex("#([^#']+)#");
 
         private readonly string connectionString;
@@ -135,7 +136,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         private static string ToMariaDbDate(Match match)
         {
             DateTime value;
-            if (!DateTime.TryParse(match.Groups[1].Value, CultureInfo.CurrentCulture, DateTimeStyles.None, out value))
+            if (!DateTime.TryParse(match.Groups[1].Value, CultureInfo.InvariantCulture, DateTimeStyles.None, out value))
                 return match.Value;
             return "'" + value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
         }

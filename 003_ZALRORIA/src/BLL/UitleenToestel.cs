@@ -44,16 +44,16 @@ namespace ZALRORIA.BLL
         {
 
             DateTime today = DateTime.Now;
-            // The same time value is reused for the return date, the new loan date and the item
-            // record, so they always match.
-            DateTime strToday = new DateTime(today.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
+            // The same time value is reused for the return date and, on lending, for the new loan
+            // date and the item record, so they always match.
+            DateTime strToday = new DateTime(today.Year, today.Month, today.Day, today.Hour, today.Minute, today.Second);
             // 1 = magazijn (vrij / beschikbaar)
             if (objLokatie.LokatieId == 1)
             {
                 // registreren inname datum en bereken openstaande werkdagen
                 double werkdagen = GetNumberOfWorkDays(objToestel.Uitleendatum, strToday);
                 // The item record is still updated afterwards; back at location 1 it is no longer
-                // marked as lent.
+                // marked as lent and has no loan date.
                 objUitleen.UpdateMutatie(objToestel.Toestelnummer, werkdagen, strToday);
             }
             // lokatie ireengevlagd is verschillend van een eventuele lokatie al gemarkeerd als uitmagazijn
@@ -64,6 +64,7 @@ namespace ZALRORIA.BLL
                 objUitleen.UpdateMutatie(objToestel.Toestelnummer, werkdagen, strToday);
 
                 // registreren uitname
+                objUitleen.Uitleen_autoid = 0;
                 objUitleen.Uitleen_toestelnummer = objToestel.Toestelnummer;
                 objUitleen.Uitleen_klantnummer = objToestel.Klantnummer;
                 objUitleen.Uitleen_toestelnaam = objToestel.Toestelnaam;
@@ -82,6 +83,7 @@ namespace ZALRORIA.BLL
             else
             {
                 // registreren uitname
+                objUitleen.Uitleen_autoid = 0;
                 objUitleen.Uitleen_toestelnummer = objToestel.Toestelnummer;
                 objUitleen.Uitleen_klantnummer = objToestel.Klantnummer;
                 objUitleen.Uitleen_toestelnaam = objToestel.Toestelnaam;
@@ -98,7 +100,7 @@ namespace ZALRORIA.BLL
             // toestellen object bijwerken
             objToestel.LokatieID = objLokatie.LokatieId;
             objToestel.Uitgeleend = objLokatie.LokatieId != 1;
-            objToestel.Uitleendatum = strToday;
+            objToestel.Uitleendatum = objLokatie.LokatieId != 1 ? strToday : DateTime.Parse("01/01/1900");
             
             
             if (!objToestel.Save())
@@ -116,8 +118,8 @@ namespace ZALRORIA.BLL
         {
             short intWk = 0;
             
-            TimeSpan ts = dtEndDate - dtStartDate;
-            // ts.Days drops the time of day, so a span of 1 day 23 hours still covers two dates.
+            // Whole dates are compared, so the times of day do not change the count.
+            TimeSpan ts = dtEndDate.Date - dtStartDate.Date;
             for (int i = 0; i < ts.Days + 1; i++)
             {
                 DateTime dt = dtStartDate.AddDays(i);
