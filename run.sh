@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # ./run.sh test     installs what is missing, builds every project and the native stand-ins,
-#                   starts MariaDB with 003's schema and runs the tests.
+#                   starts MariaDB with ZALRORIA's schema and runs the tests.
 # ./run.sh example  the same, then runs the example instead of the tests.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -37,7 +37,7 @@ fi
 mariadb --socket="$db/socket" -uroot -e "DROP DATABASE IF EXISTS zalroria; CREATE DATABASE zalroria CHARACTER SET utf8mb4;
     CREATE USER IF NOT EXISTS zalroria@'127.0.0.1' IDENTIFIED BY 'zalroria';
     GRANT ALL ON zalroria.* TO zalroria@'127.0.0.1';"
-mariadb --socket="$db/socket" -uroot zalroria < 003_ZALRORIA/sql/schema.sql
+mariadb --socket="$db/socket" -uroot zalroria < ZALRORIA/sql/schema.sql
 
 case "${1:-test}" in
     test) dotnet test Equipment.slnx ;;

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using Alnovia.Reports.Schema;
 using Xunit;
 
-// 002: the typed report DataSet.
+// Alnovia.Reports.Schema: the typed report DataSet.
 public class MainReportTests
 {
     static MainReport Fill()

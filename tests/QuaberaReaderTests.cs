@@ -2,7 +2,7 @@ using System;
 using AlteVo;
 using Xunit;
 
-// 005 (S_LRR13.dll) against the native stand-in; the tags in the field come from LRR13_TAGS.
+// AlteVo (S_LRR13.dll) against the native stand-in; the tags in the field come from LRR13_TAGS.
 [Collection("LRR13")]
 public class QuaberaReaderTests : IDisposable
 {

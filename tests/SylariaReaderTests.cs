@@ -4,7 +4,7 @@ using GalvoNo;
 using Reader_wrapper;
 using Xunit;
 
-// 001 (Reader.dll, RDR_* names) and 004 (reader.dll) against the native reader stand-in.
+// GalvoNo (Reader.dll, RDR_* names) and Reader_wrapper (reader.dll) against the native reader stand-in.
 public class SylariaReaderTests
 {
     static readonly byte[] DesKey = Hex("133457799BBCDFF1");

@@ -6,7 +6,7 @@ using Xunit;
 using ZALRORIA;
 using ZALRORIA.BLL;
 
-// 003 against the MariaDB that run.sh starts, through the Enterprise Library and OleDb stand-ins.
+// ZALRORIA against the MariaDB that run.sh starts, through the Enterprise Library and OleDb stand-ins.
 public class ZalroriaTests
 {
     static string Number(string prefix) => prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -1,5 +1,5 @@
 // Stand-in for Enterprise Library's Data block (Microsoft.Practices.EnterpriseLibrary.Data),
-// which no package registry serves. It holds only the members that 003_ZALRORIA calls and hands
+// which no package registry serves. It holds only the members that ZALRORIA calls and hands
 // every call on to MySqlConnector against the MariaDB that stands in for the Access database.
 // The default database is the connection string named "Default" in the calling program's .config.
 namespace Microsoft.Practices.EnterpriseLibrary.Data

@@ -1,5 +1,5 @@
 // Stand-in for System.Data.OleDb, which Mono does not implement ("OleDb is not implemented").
-// It is compiled into the 003_ZALRORIA assembly, where these types win over the framework's
+// It is compiled into the ZALRORIA assembly, where these types win over the framework's
 // (warning CS0436), and holds only the members that Vind_Retour_service calls. Each hands on to
 // MySqlConnector, so the connection string is the MariaDB one from the program's .config.
 namespace System.Data.OleDb

@@ -1,6 +1,6 @@
 /*
  * Stand-in for S_LRR13.dll, the driver of the Quabera LRR13 ISO14443A tag reader bound by
- * AlteVo.Quabera_Reader_DLL (005). There is no device; it is built as libS_LRR13.so.
+ * AlteVo.Quabera_Reader_DLL. There is no device; it is built as libS_LRR13.so.
  *
  * The tags in the field are the serials in the environment variable LRR13_TAGS, separated by
  * commas (for example LRR13_TAGS=04A1B2C3,04D5E6F7), read when gInitReader runs. Each tag has 64

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the SYLARIA RFID reader and its vendor DLL, which cannot be had here. One source
- * serves both bindings of that DLL: GalvoNo.SYLARIA_Reader_Dll (001: "Reader.dll", RDR_* names,
- * byte[] buffers, pointer-sized handles) and Reader_wrapper.SYLARIA_Reader (004: "reader.dll",
+ * serves both bindings of that DLL: GalvoNo.SYLARIA_Reader_Dll ("Reader.dll", RDR_* names,
+ * byte[] buffers, pointer-sized handles) and Reader_wrapper.SYLARIA_Reader ("reader.dll",
  * plain names, string buffers, int handles). It is built as libReader.so and libreader.so.
  *
  * There is no device: the stand-in keeps the state that makes each answer follow from the calls.
@@ -11,8 +11,8 @@
  * - A command is answered with the reply "ACK <command> <data>", fetched by GetData or by the
  *   SendCommandGetData calls; with debug output on, each command and reply is also logged.
  * - DES and triple DES (two keys, encrypt-decrypt-encrypt) are real, by OpenSSL's libcrypto, in
- *   ECB mode on 8-byte blocks. 001 passes raw bytes (option 0: one 8-byte key, option 1: a
- *   16-byte key for triple DES); 004 passes keys and data as hexadecimal text.
+ *   ECB mode on 8-byte blocks. GalvoNo passes raw bytes (option 0: one 8-byte key, option 1: a
+ *   16-byte key for triple DES); Reader_wrapper passes keys and data as hexadecimal text.
  * - RDR_DESFire takes the DESFIRE_ (0x01-0x20) and SAM_ (0x30-0x40, 0x42) codes and answers
  *   status 0x00 followed by the code; any other code is refused with -1.
  * - LoadFirmware keeps an image; UpdateFirmware applies it only after InitUpdateFirmware.
@@ -28,7 +28,7 @@
 
 typedef unsigned char byte;
 
-/* 001 declares protocol as int, 004 as byte. */
+/* GalvoNo declares protocol as int, Reader_wrapper as byte. */
 typedef struct { int baudRate; int protocol; } presetSettingsRDR;
 typedef struct { int baudRate; byte protocol; } presetSettings;
 typedef struct { int baudRate; byte protocol; byte stationID; } readerConfig;
@@ -108,7 +108,7 @@ static int put(char *buffer, const char *text)
     return (int)strlen(text);
 }
 
-/* Writes text into a pre-sized string buffer (004), keeping its size. */
+/* Writes text into a pre-sized string buffer (Reader_wrapper), keeping its size. */
 static void put_sized(char *buffer, const char *text)
 {
     size_t size = strlen(buffer), n = strlen(text);
@@ -211,7 +211,7 @@ static int from_hex(const char *hex, byte *out, int max)
     return n;
 }
 
-/* In-place DES on hexadecimal text (004); the text keeps its length. */
+/* In-place DES on hexadecimal text (Reader_wrapper); the text keeps its length. */
 static void des_hex(int encrypt, const char *key1, const char *key2, char *data)
 {
     byte k1[8], k2[8], buffer[256];
@@ -222,7 +222,7 @@ static void des_hex(int encrypt, const char *key1, const char *key2, char *data)
         sprintf(data + 2 * i, "%02X", buffer[i]);
 }
 
-/* ---- 001: Reader.dll, RDR_* names ---- */
+/* ---- GalvoNo: Reader.dll, RDR_* names ---- */
 
 byte RDR_OpenSingle(intptr_t *hComm, intptr_t *hReader, const char *commDevice, byte autodetect, short knownReader, presetSettingsRDR *settings)
 {
@@ -292,7 +292,7 @@ intptr_t RDR_DESFire(intptr_t h, byte command, const byte *data, byte *output)
 void RDR_SetDESFireSAMTimeout(byte timeout) { desfireSamTimeout = timeout; }
 byte RDR_GetDESFireSAMTimeout(void) { return desfireSamTimeout; }
 
-/* ---- 004: reader.dll, plain names ---- */
+/* ---- Reader_wrapper: reader.dll, plain names ---- */
 
 int OpenComm(const char *device, byte autodetect, presetSettings *settings) { return (int)open_comm(settings->baudRate, settings->protocol); }
 void CloseComm(int h) { RDR_CloseComm(h); }

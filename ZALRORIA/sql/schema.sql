@@ -1,4 +1,4 @@
--- Schema of the equipment database for 003_ZALRORIA, on MariaDB in place of the Access
+-- Schema of the equipment database for ZALRORIA, on MariaDB in place of the Access
 -- database it was written for: the tables and the daab_ procedures that the record classes call.
 -- Each procedure takes exactly the parameters that every caller sends. Run with
 -- lower_case_table_names=1, since the code writes both tblToestellen and tbltoestellen.
