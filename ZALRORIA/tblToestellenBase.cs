@@ -86,7 +86,6 @@ namespace ZALRORIA
 		{
 			_Toestelnummer = string.Empty;
 			_Klantnummer = string.Empty;
-			_Klantnummer = string.Empty;
 			_Toestelnaam = string.Empty;
 			_Fabrikant = string.Empty;
 			_TypeModel = string.Empty;
@@ -561,12 +560,9 @@ namespace ZALRORIA
 			database.AddInParameter(dbCommand, "@Toestelnummer", DbType.String, Toestelnummer);
 			database.AddInParameter(dbCommand, "@Klantnummer", DbType.String, Klantnummer);
 	
-			bool returnBoolean = false;
 			// Convert.ToInt32 accepts null, DBNull and any numeric type the procedure returns. A
 			// direct cast would throw on those.
-			int count = Convert.ToInt32(database.ExecuteScalar(dbCommand));
-			returnBoolean = count > 0;
-			return returnBoolean;
+			return Convert.ToInt32(database.ExecuteScalar(dbCommand)) > 0;
 		}
 
 		/// <summary>
@@ -733,7 +729,7 @@ namespace ZALRORIA
 		}
 		
 		/// <summary>
-		/// Loads a single row of via the primary key
+		/// Loads a single row via the primary key
 		/// </summary>
 		public virtual void Load(string Toestelnummer, string Klantnummer)
 		{
@@ -983,7 +979,7 @@ namespace ZALRORIA
 			}
 			catch (Exception ex)
 			{
-				System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+				System.Windows.Forms.MessageBox.Show(ex.Message);
 				return false;
 			}
 		}

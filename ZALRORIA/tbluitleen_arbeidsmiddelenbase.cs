@@ -278,11 +278,7 @@ namespace ZALRORIA
 
             db.AddInParameter(dbCommand, "@Uitleen_autoid", DbType.Int32, Uitleen_autoid);
 
-            bool tmpresults = false;
-            int intFoundCount = System.Convert.ToInt32(db.ExecuteScalar(dbCommand));
-            if(intFoundCount > 0)
-				tmpresults = true;
-            return tmpresults;
+            return System.Convert.ToInt32(db.ExecuteScalar(dbCommand)) > 0;
         }
 
         // Retrieve a return DataTable of all rows in the database.

@@ -4,7 +4,6 @@ namespace ZALRORIA.BLL
     using System.Data;
 
     using dal;
-    using BLL;
 
     public class UitleenToestel
     {
@@ -31,9 +30,7 @@ namespace ZALRORIA.BLL
         {
             string sql = "SELECT toestelnummer, toestelnaam, fabrikant, typemodel FROM tbltoestellen WHERE toestelnummer = '" + (tstnummer ?? string.Empty).Replace("'", "''") + "'";
 
-            DataTable dt = DAL.getData(sql, "GetToestel");
-
-            return dt;
+            return DAL.getData(sql, "GetToestel");
         }
 
         /// <summary>
@@ -43,25 +40,25 @@ namespace ZALRORIA.BLL
         public bool ToestelUitlenen(tblLokaties objLokatie, tblToestellen objToestel)
         {
 
-            DateTime today = DateTime.Now;
+            DateTime now = DateTime.Now;
             // The same time value is reused for the return date and, on lending, for the new loan
             // date and the item record, so they always match.
-            DateTime strToday = new DateTime(today.Year, today.Month, today.Day, today.Hour, today.Minute, today.Second);
+            DateTime timestamp = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second);
             // 1 = magazijn (vrij / beschikbaar)
             if (objLokatie.LokatieId == 1)
             {
                 // registreren inname datum en bereken openstaande werkdagen
-                double werkdagen = GetNumberOfWorkDays(objToestel.Uitleendatum, strToday);
+                double werkdagen = GetNumberOfWorkDays(objToestel.Uitleendatum, timestamp);
                 // The item record is still updated afterwards; back at location 1 it is no longer
                 // marked as lent and has no loan date.
-                objUitleen.UpdateMutatie(objToestel.Toestelnummer, werkdagen, strToday);
+                objUitleen.UpdateMutatie(objToestel.Toestelnummer, werkdagen, timestamp);
             }
             // lokatie ireengevlagd is verschillend van een eventuele lokatie al gemarkeerd als uitmagazijn
             else if (objToestel.LokatieID != objLokatie.LokatieId)
             {
                 // registreren inname
-                double werkdagen = GetNumberOfWorkDays(objToestel.Uitleendatum, strToday);
-                objUitleen.UpdateMutatie(objToestel.Toestelnummer, werkdagen, strToday);
+                double werkdagen = GetNumberOfWorkDays(objToestel.Uitleendatum, timestamp);
+                objUitleen.UpdateMutatie(objToestel.Toestelnummer, werkdagen, timestamp);
 
                 // registreren uitname
                 objUitleen.Uitleen_autoid = 0;
@@ -69,7 +66,7 @@ namespace ZALRORIA.BLL
                 objUitleen.Uitleen_klantnummer = objToestel.Klantnummer;
                 objUitleen.Uitleen_toestelnaam = objToestel.Toestelnaam;
                 objUitleen.Uitleen_typemodel = objToestel.TypeModel;
-                objUitleen.Uitleen_uitleendatum = strToday;
+                objUitleen.Uitleen_uitleendatum = timestamp;
                 objUitleen.Uitleen_lokatie = objLokatie.Lokatie;
                 objUitleen.Uitleen_lokatieid = objLokatie.LokatieId;
                 // objUitleen has autoid 0, so Save inserts. A failure here leaves the earlier
@@ -88,7 +85,7 @@ namespace ZALRORIA.BLL
                 objUitleen.Uitleen_klantnummer = objToestel.Klantnummer;
                 objUitleen.Uitleen_toestelnaam = objToestel.Toestelnaam;
                 objUitleen.Uitleen_typemodel = objToestel.TypeModel;
-                objUitleen.Uitleen_uitleendatum = strToday;
+                objUitleen.Uitleen_uitleendatum = timestamp;
                 objUitleen.Uitleen_lokatie = objLokatie.Lokatie;
                 objUitleen.Uitleen_lokatieid = objLokatie.LokatieId;
                 if (!objUitleen.Save())
@@ -100,7 +97,7 @@ namespace ZALRORIA.BLL
             // toestellen object bijwerken
             objToestel.LokatieID = objLokatie.LokatieId;
             objToestel.Uitgeleend = objLokatie.LokatieId != 1;
-            objToestel.Uitleendatum = objLokatie.LokatieId != 1 ? strToday : DateTime.Parse("01/01/1900");
+            objToestel.Uitleendatum = objLokatie.LokatieId != 1 ? timestamp : DateTime.Parse("01/01/1900");
             
             
             if (!objToestel.Save())
@@ -125,9 +122,9 @@ namespace ZALRORIA.BLL
                 DateTime dt = dtStartDate.AddDays(i);
                 if (dt.DayOfWeek != DayOfWeek.Sunday) 
                 {
-                    if (dtStartDate.AddDays(i).DayOfWeek != DayOfWeek.Saturday)
+                    if (dt.DayOfWeek != DayOfWeek.Saturday)
                     {
-                        intWk = intWk += 1;
+                        intWk += 1;
                     }
                 } 
             }

@@ -35,9 +35,7 @@ namespace ZALRORIA.BLL
             // it stays inside the SQL literal.
             string sql = "SELECT tblRfidTags.id, tblRfidTags.bank0, tblRfidTags.bank1, tblRfidTags.bank2, tblRfidTags.bank3, tblRfidTags.bank4, tblRfidTags.bank5, tblRfidTags.bank6, tblRfidTags.bank7, tblRfidTags.bank8, tblRfidTags.bank9, tblRfidTags.bank10, tblRfidTags.bank11, tblRfidTags.bank12, tblRfidTags.bank13 FROM tblRfidTags WHERE bank0 = '" + fixSQLQuotes(id ?? string.Empty) + "'";
 
-            DataTable dt = DAL.getData(sql, "GetSleutelHangerInfo");
-
-            return dt;
+            return DAL.getData(sql, "GetSleutelHangerInfo");
         }
 
         /// <summary>
@@ -55,12 +53,12 @@ namespace ZALRORIA.BLL
                 int itmCount = 0;
                 // Any existing row with this bank0 turns the save into an update, so bank0 acts as
                 // the tag key.
-                string strSQl = "SELECT * FROM tblRfidTags WHERE bank0 = '" + fixSQLQuotes(bank0 ?? string.Empty) + "'";
+                string sql = "SELECT * FROM tblRfidTags WHERE bank0 = '" + fixSQLQuotes(bank0 ?? string.Empty) + "'";
                 
                 StringBuilder strSQL = new StringBuilder();
                 
                 if (objConnection.State != ConnectionState.Open) { objConnection.Open(); }
-                OleDbCommand objCmd = new OleDbCommand(strSQl, objConnection);
+                OleDbCommand objCmd = new OleDbCommand(sql, objConnection);
                 OleDbDataReader objReader = objCmd.ExecuteReader();
 
                 // Rows are only counted; with duplicate bank0 rows the update below rewrites all
@@ -107,8 +105,8 @@ namespace ZALRORIA.BLL
 
                 }
                 
-                strSQl = strSQL.ToString();
-                objCmd = new OleDbCommand(strSQl, objConnection);
+                sql = strSQL.ToString();
+                objCmd = new OleDbCommand(sql, objConnection);
                 try
                 {
 
