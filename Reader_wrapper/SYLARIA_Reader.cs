@@ -91,7 +91,7 @@ namespace Reader_wrapper{
         /// released with CloseReader, not CloseComm.
         /// </summary>
         [DllImport("reader.dll", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
-        public static extern int OpenReader(int hComm, byte value, short knownReader);
+        public static extern int OpenReader(int hComm, byte id, short knownReader);
 
         [DllImport("reader.dll", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
         public static extern void CloseReader(int hReader);
