@@ -44,7 +44,7 @@ public class MainReportTests
     }
 
     [Fact]
-    public void R1_FillsTheTablesAndNavigatesTheRelations()
+    public void FillsTheTablesAndNavigatesTheRelations()
     {
         var report = Fill();
         var klant = report.tblKlanten[0];
@@ -70,7 +70,7 @@ public class MainReportTests
     }
 
     [Fact]
-    public void R2_WritesAndReadsXmlWithItsSchema()
+    public void WritesAndReadsXmlWithItsSchema()
     {
         var report = Fill();
         var xml = new StringWriter();
@@ -90,7 +90,7 @@ public class MainReportTests
     }
 
     [Fact]
-    public void R2_RoundTripsThroughXmlSerializer()
+    public void RoundTripsThroughXmlSerializer()
     {
         var report = Fill();
         var serializer = new XmlSerializer(typeof(MainReport));

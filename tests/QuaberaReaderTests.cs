@@ -19,7 +19,7 @@ public class QuaberaReaderTests : IDisposable
     }
 
     [Fact]
-    public void Q1_ListsTheTagsInTheField()
+    public void ListsTheTagsInTheField()
     {
         Assert.Equal(0, Quabera_Reader_DLL.gSetTagTypes(0x01));
         long count = 0;
@@ -31,7 +31,7 @@ public class QuaberaReaderTests : IDisposable
     }
 
     [Fact]
-    public void Q2_WritesBlocksThenReadsThemBack()
+    public void WritesBlocksThenReadsThemBack()
     {
         var written = new byte[32];
         for (int i = 0; i < written.Length; i++) written[i] = (byte)(i + 1);

@@ -39,7 +39,7 @@ public class SylariaReaderTests
     }
 
     [Fact]
-    public void G1_OpenCommDetectOpenReaderAndSettings()
+    public void RDR_OpenCommDetectOpenReaderAndSettings()
     {
         var settings = new SYLARIA_Reader_Dll.presetSettings { baudRate = 9600, protocol = 1 };
         nint hComm = SYLARIA_Reader_Dll.RDR_OpenComm(Encoding.ASCII.GetBytes("COM1\0"), 1, ref settings);
@@ -72,7 +72,7 @@ public class SylariaReaderTests
     }
 
     [Fact]
-    public void G2_CommandReplyAndReaderFacts()
+    public void RDR_CommandReplyAndReaderFacts()
     {
         nint hReader = OpenSingle(out nint hComm);
         SYLARIA_Reader_Dll.RDR_SetDebugOutputState(hReader, 1);
@@ -95,7 +95,7 @@ public class SylariaReaderTests
     }
 
     [Fact]
-    public void G3_DesTripleDesAndDesFire()
+    public void RDR_DesTripleDesAndDesFire()
     {
         var reader = new SYLARIA_Reader_Dll();
         var output = new byte[8];
@@ -119,7 +119,7 @@ public class SylariaReaderTests
         nint hReader = OpenSingle(out nint hComm);
         var reply = new byte[16];
         Assert.Equal(2, SYLARIA_Reader_Dll.RDR_DESFire(hReader, reader.SAM_GET_VERSION, new byte[1], reply));
-        Assert.Equal(new byte[] { 0x00, 0x36 }, new[] { reply[0], reply[1] });
+        Assert.Equal(new byte[] { 0x00, reader.SAM_GET_VERSION }, new[] { reply[0], reply[1] });
         SYLARIA_Reader_Dll.RDR_SetDESFireSAMTimeout(40);
         Assert.Equal(40, SYLARIA_Reader_Dll.RDR_GetDESFireSAMTimeout());
         SYLARIA_Reader_Dll.RDR_CloseReader(hReader);
@@ -127,7 +127,7 @@ public class SylariaReaderTests
     }
 
     [Fact]
-    public void G4_FirmwareUpdate()
+    public void RDR_FirmwareUpdate()
     {
         nint hReader = OpenSingle(out nint hComm);
         var image = new byte[1024];
@@ -157,7 +157,7 @@ public class SylariaReaderTests
     }
 
     [Fact]
-    public void W1_OpenAndSettings()
+    public void Wrapper_OpenAndSettings()
     {
         int hReader = OpenReader(out int hComm);
         string detected = new string(' ', 64);
@@ -177,7 +177,7 @@ public class SylariaReaderTests
     }
 
     [Fact]
-    public void W2_CommandReplyAndReaderFacts()
+    public void Wrapper_CommandReplyAndReaderFacts()
     {
         int hReader = OpenReader(out int hComm);
         Assert.Equal(1, SYLARIA_Reader.SendCommand(hReader, "RD", "0A"));
@@ -199,7 +199,7 @@ public class SylariaReaderTests
     }
 
     [Fact]
-    public void W3_DesAndTdesInPlace()
+    public void Wrapper_DesAndTdesInPlace()
     {
         string data = "0123456789ABCDEF";
         SYLARIA_Reader.DESEncrypt("133457799BBCDFF1", ref data);
@@ -217,7 +217,7 @@ public class SylariaReaderTests
     }
 
     [Fact]
-    public void W4_FirmwareUpdateOnlyAfterInit()
+    public void Wrapper_FirmwareUpdateOnlyAfterInit()
     {
         int hReader = OpenReader(out int hComm);
         string image = new string('F', 100), password = "secret";

@@ -22,9 +22,9 @@ public class ZalroriaTests
     }
 
     [Fact]
-    public void Z1_EquipmentRecords()
+    public void EquipmentRecords()
     {
-        string nummer = Number("Z1");
+        string nummer = Number("Ladder");
         SaveNew(nummer, "Ladder");
         Assert.True(new tblToestellen { Toestelnummer = nummer, Klantnummer = "K2", Toestelnaam = "Boor", IsNew = true }.Save());
 
@@ -59,9 +59,9 @@ public class ZalroriaTests
     }
 
     [Fact]
-    public void Z2_LoanRecordsAndUpdateMutatie()
+    public void LoanRecordsAndUpdateMutatie()
     {
-        string nummer = Number("Z2"), ander = Number("Z2");
+        string nummer = Number("Boor"), ander = Number("Boor");
         var start = new DateTime(2026, 12, 7, 9, 0, 0);
         foreach (var (toestel, inname) in new[] { (nummer, new DateTime(2026, 12, 1)), (nummer, DateTime.Parse("01/01/1900")), (ander, DateTime.Parse("01/01/1900")) })
             Assert.True(new tblUitleen_Arbeidsmiddelen { Uitleen_toestelnummer = toestel, Uitleen_uitleendatum = start, Uitleen_inneemdatum = inname, Uitleen_lokatie = "Werf", Uitleen_lokatieid = 2 }.Save());
@@ -97,9 +97,9 @@ public class ZalroriaTests
     }
 
     [Fact]
-    public void Z3_LendMoveAndReturn()
+    public void LendMoveAndReturn()
     {
-        string nummer = Number("Z3");
+        string nummer = Number("Aggregaat");
         SaveNew(nummer, "Aggregaat");
         var toestel = new tblToestellen();
         toestel.Load(nummer, "K1");
@@ -139,9 +139,9 @@ public class ZalroriaTests
     }
 
     [Fact]
-    public void Z4_GetToestel()
+    public void GetToestel()
     {
-        string nummer = Number("Z4");
+        string nummer = Number("Compressor");
         SaveNew(nummer, "Compressor");
         DataTable found = new UitleenToestel().GetToestel(nummer);
         Assert.Equal("GetToestel", found.TableName);
@@ -151,7 +151,7 @@ public class ZalroriaTests
     }
 
     [Fact]
-    public void Z5_GetNumberOfWorkDays()
+    public void GetNumberOfWorkDays()
     {
         var uitleen = new UitleenToestel();
         Assert.Equal(2, uitleen.GetNumberOfWorkDays(new DateTime(2026, 12, 11, 15, 0, 0), new DateTime(2026, 12, 14, 9, 0, 0)));
@@ -161,7 +161,7 @@ public class ZalroriaTests
     }
 
     [Fact]
-    public void Z6_StoresAndFindsTagBanks()
+    public void StoresAndFindsTagBanks()
     {
         var service = new Vind_Retour_service();
         string tag = Number("E200");
